@@ -1,0 +1,7 @@
+namespace InterfaceSalary
+{
+    public abstract class Bonus
+    {
+        public abstract double Calculate();
+    }
+}

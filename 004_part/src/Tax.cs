@@ -1,0 +1,7 @@
+namespace InterfaceSalary
+{
+    public abstract class Tax
+    {
+        public abstract double Calculate();
+    }
+}
