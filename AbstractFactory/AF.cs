@@ -1,6 +1,5 @@
 using System.Configuration;
 using InterfaceSalary;
-using AbstractFactory;
 
 namespace AbstractFactory
 {
